@@ -1,0 +1,4 @@
+public class VT_NewAssetLoader
+{
+    public static bool canReadQRCode = true;
+}

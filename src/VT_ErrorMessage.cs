@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // Provides error feedback to the user.
-// There are different type of errors, check Vt_events class.
+// There are different type of errors, check vt_events class.
 public class VT_ErrorMessage : MonoBehaviour
 {
     // the reference to the scanner to display in case of error.
